@@ -6,7 +6,6 @@ using Siemens.Welrator.Hmi.Utah.Common.Localize;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Device;
 using BaseHMIObject=Siemens.Welrator.Hmi.Utah.Communication.HmiAreaPointer;
-using ReflectionActivator=Siemens.Welrator.Hmi.Utah.Common.Base.ReflectionActivator;
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
     /// <summary>

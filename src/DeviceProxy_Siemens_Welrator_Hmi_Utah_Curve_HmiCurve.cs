@@ -1,16 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Siemens.Automation.Basics.Events;
-using Siemens.Automation.Basics.Logging;
-using Siemens.Automation.Basics.Memory;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.Base.Miscellaneous;
-using Siemens.Welrator.Hmi.Utah.Common.InformationTypes;
-using Siemens.Welrator.Hmi.Utah.Common.PropertyValueTypes;
-using Siemens.Welrator.Hmi.Utah.Common.Miscellaneous;
-using Siemens.Welrator.Hmi.Utah.Common.SettingTypes;
-using Siemens.Welrator.Hmi.Utah.Common.SettingStrings;
-using Siemens.Welrator.Hmi.Utah.Common.TypedValueTypes;
 using Siemens.Welrator.Hmi.Utah.Curve;
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

@@ -101,7 +101,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				// Built-in message numbers for this panel, listed in ascending order. Add-in
 				// values appended below are not sorted into this list, so callers must not assume
 				// the combined result is sorted.
-				int[] array1 = new int[]
+				int[] builtInMessages = new int[]
 				{
 					9999,
 					10000,
@@ -680,29 +680,29 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				};
 
 				// Add-in numbers are appended after the built-in ones. Duplicates are not removed,
-				// and the built-in order is kept. In the shown helper this call returns an empty
+				// and the built-in order is kept. AddIn_AllowedSystemMessages returns an empty
 				// array rather than null when no add-in contributes anything.
-				int[] array2 = AddIn_AllowedSystemMessages("", "DeviceProxy_Siemens_Welrator_Hmi_Utah_AllowedSystemMessages", "AllowedSystemMessages", "StandardTP700_PE1402");
+				int[] addInMessages = AddIn_AllowedSystemMessages("", "DeviceProxy_Siemens_Welrator_Hmi_Utah_AllowedSystemMessages", "AllowedSystemMessages", DeviceConsts.s_FullDeviceName);
 
-				int[] array3 = null;
+				int[] messages;
 
 				// When add-ins contribute nothing, the result is a new array of the same length
 				// that holds the built-in list unchanged. Example: with 500 built-in numbers and
 				// an add-in supplying 2, the result has 502 entries and the add-in values sit at
 				// indexes 500 and 501.
-				if (array2 != null)
+				if (addInMessages != null)
 				{
-					array3 = new int[array1.Length + array2.Length];
-					array1.CopyTo(array3, 0);
-					array2.CopyTo(array3, array1.Length);
+					messages = new int[builtInMessages.Length + addInMessages.Length];
+					builtInMessages.CopyTo(messages, 0);
+					addInMessages.CopyTo(messages, builtInMessages.Length);
 				}
 				else
 				{
 					// Fallback for a null add-in result. The built-in array is rebuilt on every
 					// get, so a caller that changes the returned array never affects later calls.
-					array3 = array1;
+					messages = builtInMessages;
 				}
-				return array3;
+				return messages;
 			}
 		}
 
@@ -714,8 +714,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// </summary>
 		static private int[] AddIn_AllowedSystemMessages(string assemblyName, string className, string propertyName, string deviceName)
 		{
-            var buildInList = new int[] { };
-            var customList = new int[] { };
+            var accumulatedList = new int[] { };
 
             // A null result means no add-ins are loaded, and an empty array is then returned.
             var types = Siemens.Welrator.Hmi.Utah.Device.ProxyManager.GetLoadedTypeList(deviceName, className, propertyName);
@@ -728,16 +727,16 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                     // GetProperty returns null and this line throws. The property is static, so
                     // the target argument to GetValue is ignored. A value that is not an int[]
                     // becomes null through the cast and is skipped.
-                    customList = curType.GetProperty(propertyName).GetValue(curType, null) as int[];
+                    var customList = curType.GetProperty(propertyName).GetValue(curType, null) as int[];
                     // Contributions are appended in the order the types are returned. Each call
                     // copies everything gathered so far, so n add-ins cost n copies of a growing
                     // array.
                     if (customList != null)
-                        buildInList = appendInt32ListArray(buildInList, customList);
+                        accumulatedList = appendInt32ListArray(accumulatedList, customList);
                 }
             }
 
-            return buildInList;
+            return accumulatedList;
 		}
 
 		/// <summary>
@@ -747,10 +746,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		/// </summary>
 		static private int[] appendInt32ListArray(int[] initArray, int[]appendArray)
 		{
-			//set return value
-			int[] returnValue = new int[] { };
-			//set arrays
-			returnValue = new int[initArray.Length + appendArray.Length];
+			int[] returnValue = new int[initArray.Length + appendArray.Length];
 			initArray.CopyTo(returnValue, 0);
 			// The second array starts at initArray.Length so it follows directly after the first
 			// without overlap.

@@ -496,9 +496,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                     new Guid("{BA1D6F3A-5268-45b3-9D1F-7A076E70DBD6}")};
             // Add-in entries are matched by this device name, proxy class name and property name.
             // Changing any of these strings changes which loaded types contribute.
-            Guid[] addInList = AddIn_AllowedSystemFunctions("", "DeviceProxy_Siemens_Welrator_Hmi_Utah_AllowedSystemFunctions", "AllowedSystemFunctions", "StandardTP700_PE1402");
+            Guid[] addInList = AddIn_AllowedSystemFunctions("", "DeviceProxy_Siemens_Welrator_Hmi_Utah_AllowedSystemFunctions", "AllowedSystemFunctions", DeviceConsts.s_FullDeviceName);
 
-            Guid[] systemFunctions = null;
+            Guid[] systemFunctions;
             if (addInList != null)
             {
                 // AddIn_AllowedSystemFunctions returns an empty array rather than null when
@@ -522,7 +522,6 @@ namespace Siemens.Welrator.Hmi.Utah.Device
             // Starting from an empty array keeps the result non-null even when no type, or no type
             // list, supplies entries.
             Guid[] accumulatedList = new Guid[0];
-            Guid[] accumTypeFile = new Guid[0];
             List<Type> typeList = ProxyManager.GetLoadedTypeList(deviceName, className, propertyName);
                         
             // A null type list from ProxyManager yields the empty array, not null.
@@ -535,11 +534,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                         // for statics. A listed type without a public property of this name makes
                         // GetProperty return null, and this line then throws. A value that is not
                         // a Guid[] is skipped by the cast.
-                        accumTypeFile = type.GetProperty(propertyName).GetValue(type, null) as Guid[];
-                        if (accumTypeFile != null)
+                        Guid[] customList = type.GetProperty(propertyName).GetValue(type, null) as Guid[];
+                        if (customList != null)
                         {
-                            // Append the AllowedSystemfunctions to the accummulated list.
-                            accumulatedList = appendGuidListArray(accumulatedList,accumTypeFile);
+                            // Append the AllowedSystemFunctions to the accumulated list.
+                            accumulatedList = appendGuidListArray(accumulatedList,customList);
                         }
 
                     }
@@ -553,12 +552,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         /// </summary>
         private static Guid[] appendGuidListArray(Guid[] initArray, Guid[] appendArray)
         {
-            // Append the AllowedSystemfunctions to the accummulated list.
-            Guid[] tmpList = new Guid[0];
-            tmpList = new Guid[initArray.Length + appendArray.Length];
-            initArray.CopyTo(tmpList, 0);
-            appendArray.CopyTo(tmpList, initArray.Length);
-            return tmpList;
+            Guid[] returnValue = new Guid[initArray.Length + appendArray.Length];
+            initArray.CopyTo(returnValue, 0);
+            appendArray.CopyTo(returnValue, initArray.Length);
+            return returnValue;
         }
         
         public static bool CheckShiftAndMask
